@@ -173,7 +173,7 @@ namespace FindingServices
                             var httpRequestProperty = new HttpRequestMessageProperty();
                             httpRequestProperty.Headers.Add("X-EBAY-SOA-REQUEST-DATA-FORMAT", "XML");
                             httpRequestProperty.Headers.Add("X-EBAY-SOA-RESPONSE-DATA-FORMAT", "XML");
-                            httpRequestProperty.Headers.Add("X-EBAY-SOA-GLOBAL-ID", comboGlobalId.Text.Split('|')[0]);
+                            httpRequestProperty.Headers.Add("X-EBAY-SOA-GLOBAL-ID", comboGlobalId.Text.Split(' ')[0]);
                             OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
 
                             #endregion
@@ -733,13 +733,13 @@ namespace FindingServices
                             whrFormat = "INR";
                             break;
                         case "PHP":
-                            whrFormat = "₰";
+                            whrFormat = "₱";
                             break;
                         case "PLN":
                             whrFormat = "zł";
                             break;
                         case "USD":
-                            whrFormat = "AUD";
+                            whrFormat = "$";
                             break;
                         default:
                             whrFormat = waehrung[i];
@@ -797,7 +797,7 @@ namespace FindingServices
                     }
 
                     zeile["Zeit"] = this.ende[i].Replace("P", "").Replace("D", "d ").Replace("H", "h ").Replace("M", "m ").Replace("S", "s");
-                    zeile["Ende"] = this.waehrung[i];
+                    zeile["Ende"] = this.timeTillEnd[i];
                     zeile["Index"] = i;
 
                     dtTable.Rows.Add(zeile);
@@ -851,13 +851,13 @@ namespace FindingServices
                                 whrFormat = "INR";
                                 break;
                             case "PHP":
-                                whrFormat = "₰";
+                                whrFormat = "₱";
                                 break;
                             case "PLN":
                                 whrFormat = "zł";
                                 break;
                             case "USD":
-                                whrFormat = "AUD";
+                                whrFormat = "$";
                                 break;
                             default:
                                 whrFormat = waehrung[i];
@@ -899,7 +899,7 @@ namespace FindingServices
 
                         zeile["Time"] = this.ende[i].Replace("P", "").Replace("D", "d ").Replace("H", "h ").Replace("M",
                             "m ").Replace("S", "s");
-                        zeile["End"] = this.waehrung[i];
+                        zeile["End"] = this.timeTillEnd[i];
                         zeile["Index"] = i;
 
                         dtTable.Rows.Add(zeile);

@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -6,10 +11,49 @@ using Xunit;
 
 namespace FindingServices.Tests
 {
-    /// <summary>Reaches the program's own members as the program joins them.</summary>
+    /// <summary>
+    /// Reaches the program's own members as the program joins them, with the stand-ins of stubs/ in
+    /// the places the README's start command gives them: the server behind http_proxy, the browser
+    /// stand-in first on the PATH.
+    /// </summary>
     internal static class ProgramUnderTest
     {
         private const BindingFlags AnyMember = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static readonly string Stubs = FindStubs();
+
+        /// <summary>The notice file the stand-in server answers from; tests may write it.</summary>
+        public static readonly string NoticeFile = Path.GetTempFileName();
+
+        /// <summary>Where the browser stand-in records the URLs it is given.</summary>
+        public static readonly string OpenedUrls = Path.GetTempFileName();
+
+        private static readonly Process Server = StartServer();
+
+        private static string FindStubs()
+        {
+            var directory = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(directory.FullName, "stubs")))
+            {
+                directory = directory.Parent;
+            }
+            return Path.Combine(directory.FullName, "stubs");
+        }
+
+        private static Process StartServer()
+        {
+            File.Copy(Path.Combine(Stubs, "notice.txt"), NoticeFile, true);
+            var server = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" --notice \"{1}\"", Path.Combine(Stubs, "server.py"), NoticeFile))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => server.Kill();
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.StandardOutput.ReadLine());
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Stubs, "bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("OPENED_URLS", OpenedUrls);
+            return server;
+        }
 
         public static string Language()
         {
@@ -19,7 +63,13 @@ namespace FindingServices.Tests
         /// <summary>The search form as Program.Main opens it, shown and loaded.</summary>
         public static SearchForm OpenSearchForm()
         {
-            var form = new SearchForm(Language());
+            return OpenSearchForm(Language());
+        }
+
+        public static SearchForm OpenSearchForm(string language)
+        {
+            Assert.False(Server.HasExited);
+            var form = new SearchForm(language);
             form.Show();
             Application.DoEvents();
             return form;
@@ -33,6 +83,47 @@ namespace FindingServices.Tests
         public static object Call(object owner, string name, params object[] arguments)
         {
             return owner.GetType().GetMethod(name, AnyMember).Invoke(owner, arguments);
+        }
+
+        /// <summary>
+        /// Runs the action, answering each modal dialog it opens as a user would: the answer's button,
+        /// or the dialog's own handling where one is given. Returns the texts of the dialogs' labels.
+        /// </summary>
+        public static List<string> AnsweringDialogs(Action action, DialogResult answer, Action<Form> handle = null)
+        {
+            var texts = new List<string>();
+            var answered = new HashSet<Form>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal && answered.Add(form)).ToList())
+                {
+                    texts.AddRange(Descendants(dialog).OfType<Label>().Select(label => label.Text));
+                    if (handle != null)
+                    {
+                        handle(dialog);
+                    }
+                    else
+                    {
+                        dialog.DialogResult = answer;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        public static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
     }
 }
