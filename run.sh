@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds and starts "eBay Suche" under Mono; under Xvfb (display :99) where no display is set.
 # The stand-ins in stubs/ take the place of eBay's Finding service, the vendor's notice server
-# (reached through http_proxy) and the web browser (xdg-open, first on the PATH).
+# (reached through http_proxy) and the web browser (stubs/env.sh).
 set -e
 cd "$(dirname "$0")"
 dotnet build src -nologo -v q
@@ -13,5 +13,6 @@ fi
 coproc SERVER { exec python3 stubs/server.py; }
 read -r port <&"${SERVER[0]}"
 trap 'kill $SERVER_PID' EXIT
-export http_proxy=http://127.0.0.1:$port PATH="$PWD/stubs/bin:$PATH"
+export http_proxy=http://127.0.0.1:$port
+. stubs/env.sh
 mono src/bin/Debug/net48/FindingServices.exe

@@ -90,6 +90,8 @@ def item_xml(item, now):
 
 
 class Handler(BaseHTTPRequestHandler):
+    protocol_version = 'HTTP/1.1'
+
     def do_GET(self):
         url = urllib.parse.urlsplit(self.path)
         if url.path.startswith('/pict/'):
@@ -126,6 +128,7 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(status)
         self.send_header('Content-Type', content_type)
         self.send_header('Content-Length', str(len(data)))
+        self.send_header('Connection', 'close')
         self.end_headers()
         self.wfile.write(data)
 

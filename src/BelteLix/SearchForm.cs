@@ -621,9 +621,11 @@ namespace FindingServices
             switch (e.Item.Name)
             {
                 case "barButtonItemExcelExportXslx":
+                case "barButtonItemRibbonXslx":
                     sfd.FilterIndex = 1;
                     break;
                 case "barButtonItemExcelExportXsl":
+                case "barButtonItemRibbonXsl":
                     sfd.FilterIndex = 2;
                     break;
                 case "barButtonItemPdfExport":
@@ -636,6 +638,7 @@ namespace FindingServices
                     sfd.FilterIndex = 5;
                     break;
                 case "barButtonItemCsvExport":
+                case "barButtonItemRibbonCsvExport":
                     sfd.FilterIndex = 6;
                     break;
             }

@@ -13,8 +13,8 @@ namespace FindingServices.Tests
 {
     /// <summary>
     /// Reaches the program's own members as the program joins them, with the stand-ins of stubs/ in
-    /// the places the README's start command gives them: the server behind http_proxy, the browser
-    /// stand-in first on the PATH.
+    /// the places the README's start command gives them: the server behind http_proxy; the browser
+    /// stand-in is put in place by test.sh (stubs/env.sh).
     /// </summary>
     internal static class ProgramUnderTest
     {
@@ -50,8 +50,11 @@ namespace FindingServices.Tests
             });
             AppDomain.CurrentDomain.ProcessExit += (sender, e) => server.Kill();
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.StandardOutput.ReadLine());
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(Stubs, "bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("OPENED_URLS", OpenedUrls);
+
+            // Each form a test opens loads the banner and keeps that response open (GetImageFromURL):
+            // more forms than one program run opens need more connections to the proxy than the default two.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
             return server;
         }
 
@@ -71,8 +74,23 @@ namespace FindingServices.Tests
             Assert.False(Server.HasExited);
             var form = new SearchForm(language);
             form.Show();
-            Application.DoEvents();
+            Settle();
             return form;
+        }
+
+        /// <summary>
+        /// Lets the window finish what it started on its own (the start-up notice, the pictures it
+        /// loads), as a user's pace does: Mono's WCF call blocks the window until it times out when a
+        /// picture is still loading on it.
+        /// </summary>
+        public static void Settle()
+        {
+            var stopwatch = Stopwatch.StartNew();
+            while (stopwatch.ElapsedMilliseconds < 500)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         public static T Field<T>(object owner, string name)
@@ -113,6 +131,7 @@ namespace FindingServices.Tests
             try
             {
                 action();
+                Settle();
             }
             finally
             {
