@@ -16,3 +16,5 @@ trap 'kill $SERVER_PID' EXIT
 export http_proxy=http://127.0.0.1:$port
 . stubs/env.sh
 mono src/bin/Debug/net48/FindingServices.exe
+# A language change restarts the program in a new process: keep the stand-ins up while it runs.
+while pgrep -f "$PWD/src/bin/Debug/net48/FindingServices.exe" >/dev/null; do sleep 1; done

@@ -936,14 +936,14 @@ namespace FindingServices
         {
             var saveValues = new XDocument();
 
-            var doc = new XElement("LocSetting");
+            var doc = new XElement("defaultLanguage");
             var doc1 = new XElement("Language") {Value = value};
             doc.Add(doc1);
             saveValues.Add(doc);
 
 
             // Pfad der liegen soll
-            string xmlpath = Path.Combine(AssemblyDirectory, @"SaveValues.xml");
+            string xmlpath = Path.Combine(AssemblyDirectory, @"Resources/defaultValuesAndParams.xml");
 
             if (File.Exists(xmlpath))
             {
