@@ -55,6 +55,11 @@ namespace FindingServices.Tests
             // Each form a test opens loads the banner and keeps that response open (GetImageFromURL):
             // more forms than one program run opens need more connections to the proxy than the default two.
             System.Net.ServicePointManager.DefaultConnectionLimit = 100;
+
+            // Mono's web requests, called synchronously from a thread that has the Windows Forms
+            // synchronization context, now and then wait on a continuation posted to that same thread
+            // until the call times out: the tests' thread goes without one.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             return server;
         }
 
