@@ -781,25 +781,25 @@ namespace FindingServices
                     // "Format:P0DT21H15M50S"
                     if (this.ende[i][2] == 'D')
                     {
-                        this.ende[i] = this.ende[i].Insert(1, "1");
+                        this.ende[i] = this.ende[i].Insert(1, "0");
                     }
 
                     if (this.ende[i][6] == 'H')
                     {
-                        this.ende[i] = this.ende[i].Insert(5, "1");
+                        this.ende[i] = this.ende[i].Insert(5, "0");
                     }
 
                     if (this.ende[i][9] == 'M')
                     {
-                        this.ende[i] = this.ende[i].Insert(8, "1");
+                        this.ende[i] = this.ende[i].Insert(8, "0");
                     }
 
                     if (this.ende[i][12] == 'S')
                     {
-                        this.ende[i] = this.ende[i].Insert(11, "1");
+                        this.ende[i] = this.ende[i].Insert(11, "0");
                     }
 
-                    zeile["Zeit"] = this.ende[i].Replace("P", "").Replace("D", "d ").Replace("H", "h ").Replace("M", "m ").Replace("S", "s");
+                    zeile["Zeit"] = this.ende[i].Replace("P", "").Replace("T", "").Replace("D", "d ").Replace("H", "h ").Replace("M", "m ").Replace("S", "s");
                     zeile["Ende"] = this.timeTillEnd[i];
                     zeile["Index"] = i;
 
@@ -897,10 +897,25 @@ namespace FindingServices
 
                         if (this.ende[i][2] == 'D')
                         {
-                            this.ende[i] = this.ende[i].Insert(1, "1");
+                            this.ende[i] = this.ende[i].Insert(1, "0");
                         }
 
-                        zeile["Time"] = this.ende[i].Replace("P", "").Replace("D", "d ").Replace("H", "h ").Replace("M",
+                        if (this.ende[i][6] == 'H')
+                        {
+                            this.ende[i] = this.ende[i].Insert(5, "0");
+                        }
+
+                        if (this.ende[i][9] == 'M')
+                        {
+                            this.ende[i] = this.ende[i].Insert(8, "0");
+                        }
+
+                        if (this.ende[i][12] == 'S')
+                        {
+                            this.ende[i] = this.ende[i].Insert(11, "0");
+                        }
+
+                        zeile["Time"] = this.ende[i].Replace("P", "").Replace("T", "").Replace("D", "d ").Replace("H", "h ").Replace("M",
                             "m ").Replace("S", "s");
                         zeile["End"] = this.timeTillEnd[i];
                         zeile["Index"] = i;
