@@ -14,7 +14,7 @@ requests for the addresses the code names, and answers:
 
 Usage: server.py [--port N] [--catalog FILE] [--notice FILE]; prints the port it listens on.
 """
-import argparse, datetime, json, struct, urllib.parse, zlib
+import argparse, datetime, json, os, struct, threading, time, urllib.parse, zlib
 import xml.etree.ElementTree as ET
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from xml.sax.saxutils import escape
@@ -136,6 +136,14 @@ class Handler(BaseHTTPRequestHandler):
         pass
 
 
+def exit_with_parent():
+    """Ends this server when the process that started it (the tests, run.sh) has ended."""
+    parent = os.getppid()
+    while os.getppid() == parent:
+        time.sleep(1)
+    os._exit(0)
+
+
 def main():
     here = __file__.rsplit('/', 1)[0] if '/' in __file__ else '.'
     parser = argparse.ArgumentParser()
@@ -148,6 +156,7 @@ def main():
         server.catalog = json.load(f)
     server.notice = args.notice
     print(server.server_address[1], flush=True)
+    threading.Thread(target=exit_with_parent, daemon=True).start()
     server.serve_forever()
 
 

@@ -48,7 +48,6 @@ namespace FindingServices.Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             });
-            AppDomain.CurrentDomain.ProcessExit += (sender, e) => server.Kill();
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.StandardOutput.ReadLine());
             Environment.SetEnvironmentVariable("OPENED_URLS", OpenedUrls);
 
