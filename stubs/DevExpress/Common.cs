@@ -122,7 +122,7 @@ namespace DevExpress.XtraSplashScreen
             Default.waitForm = (WaitForm)Activator.CreateInstance(formType);
             Default.waitForm.StartPosition = FormStartPosition.CenterParent;
             Default.waitForm.Show(parentForm);
-            Default.waitForm.Refresh();
+            Default.Paint();
         }
 
         public static void CloseForm()
@@ -137,13 +137,22 @@ namespace DevExpress.XtraSplashScreen
         public void SetWaitFormCaption(string caption)
         {
             this.waitForm.SetCaption(caption);
-            this.waitForm.Refresh();
+            this.Paint();
         }
 
         public void SetWaitFormDescription(string description)
         {
             this.waitForm.SetDescription(description);
+            this.Paint();
+        }
+
+        private void Paint()
+        {
             this.waitForm.Refresh();
+            foreach (Control control in this.waitForm.Controls)
+            {
+                control.Refresh();
+            }
         }
     }
 }
