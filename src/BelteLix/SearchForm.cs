@@ -684,7 +684,7 @@ namespace FindingServices
                     dtTable.Columns.Add("Typ", typeof(string));
                     dtTable.Columns.Add("Preis", typeof(string));
                     dtTable.Columns.Add("Versand", typeof(string));
-                    dtTable.Columns.Add("Ende", typeof(string));
+                    dtTable.Columns.Add("Ende", typeof(double));
                     dtTable.Columns.Add("Index", typeof(int));
                     dtTable.Columns.Add("Zeit", typeof(string));
                 }
@@ -694,7 +694,7 @@ namespace FindingServices
                     dtTable.Columns.Add("Typ", typeof(string));
                     dtTable.Columns.Add("Price", typeof(string));
                     dtTable.Columns.Add("Shipping", typeof(string));
-                    dtTable.Columns.Add("End", typeof(string));
+                    dtTable.Columns.Add("End", typeof(double));
                     dtTable.Columns.Add("Index", typeof(int));
                     dtTable.Columns.Add("Time", typeof(string));
                 }
