@@ -1,3 +1,7 @@
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -21,6 +25,35 @@ namespace FindingServices.Tests
                 Assert.Equal(22, Field<ComboBoxEdit>(form, "comboGlobalId").Items.Count);
                 Assert.Equal(65, Field<TextEdit>(form, "txtKeywords").Top);
             }
+        }
+
+        [Fact]
+        public void ProgramRunsInTheCultureOfItsLanguage()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
+            string seen = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                SearchForm form = Application.OpenForms.OfType<SearchForm>().FirstOrDefault();
+                if (form != null)
+                {
+                    seen = Thread.CurrentThread.CurrentCulture.Name + " " + Field<SpinEdit>(form, "txtMax").Text;
+                    form.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                typeof(SearchForm).Assembly.GetType("FindingServices.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            }
+            finally
+            {
+                timer.Dispose();
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = uiCulture;
+            }
+            Assert.Equal("de-DE 9.999.999.999,00", seen);
         }
     }
 }

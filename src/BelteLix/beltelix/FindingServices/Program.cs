@@ -24,14 +24,14 @@ namespace FindingServices
 
             string Language_short = Language();
 
-            if (Language_short == "")
+            if (Language_short == "English")
             {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo(Language_short);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
             }
-            if (Language_short == "")
+            if (Language_short == "Deutsch")
             {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo(Language_short);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("");
             }
 
