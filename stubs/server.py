@@ -6,7 +6,8 @@ requests for the addresses the code names, and answers:
 - eBay's Finding service (SOAP, findItemsByKeywords): the items of catalog.json whose titles hold
   all the keywords and whose site, listing type and price match the X-EBAY-SOA-GLOBAL-ID header and
   the ListingType, MinPrice and MaxPrice filters, with timeLeft and endTime computed from each
-  item's end (minutes after this server started). A global ID that is not eBay's, or a filter
+  item's end (minutes after this server started); an item with no shipping in the catalog comes
+  without shippingInfo (pickup only). A global ID that is not eBay's, or a filter
   value it can't read, finds nothing (no searchResult), as eBay refuses them.
 - Item gallery pictures and the vendor's banner: blank placeholder PNGs.
 - The vendor's notice server (POST function.php): a plain stand-in that answers
@@ -82,10 +83,11 @@ def item_xml(item, now):
     return ('<item><itemId>%s</itemId><title>%s</title><globalId>%s</globalId>'
             '<galleryURL>http://thumbs.ebaystatic.com/pict/%s.jpg</galleryURL>'
             '<viewItemURL>http://www.ebay.com/itm/%s</viewItemURL>'
-            '<shippingInfo>%s</shippingInfo><sellingStatus>%s<timeLeft>%s</timeLeft></sellingStatus>'
+            '%s<sellingStatus>%s<timeLeft>%s</timeLeft></sellingStatus>'
             '<listingInfo><endTime>%s</endTime><listingType>%s</listingType></listingInfo></item>') % (
         item['itemId'], escape(item['title']), item['globalId'], item['itemId'], item['itemId'],
-        amount('shippingServiceCost', item['shipping']), amount('currentPrice', item['price']), time_left,
+        '<shippingInfo>%s</shippingInfo>' % amount('shippingServiceCost', item['shipping']) if 'shipping' in item else '',
+        amount('currentPrice', item['price']), time_left,
         end.strftime('%Y-%m-%dT%H:%M:%S.000Z'), item['listingType'])
 
 

@@ -219,7 +219,7 @@ namespace FindingServices
                             {
                                 findeAngebote[1].value = new[]
                                 {
-                                     txtMin.Text.Replace("-", "/").Replace("€", "").Trim()
+                                     Convert.ToDouble(txtMin.Text.Replace("-", "/").Replace("€", "").Trim()).ToString(System.Globalization.CultureInfo.InvariantCulture)
                                 };
                             }
 
@@ -232,7 +232,7 @@ namespace FindingServices
                             {
                                 findeAngebote[2].value = new[]
                                 {
-                                      txtMax.Text.Replace("-", "/").Replace("€", "").Trim()
+                                      Convert.ToDouble(txtMax.Text.Replace("-", "/").Replace("€", "").Trim()).ToString(System.Globalization.CultureInfo.InvariantCulture)
                                 };
                             }
 
@@ -294,8 +294,11 @@ namespace FindingServices
                                     }
                                     catch (Exception ex)
                                     {
+                                        SplashScreenManager.CloseForm(false);
                                         XtraMessageBox.Show(ex.ToString(), "Error!", MessageBoxButtons.OK,
                                             MessageBoxIcon.Error);
+                                        gridSuchergebnisse.DataSource = dtTable;
+                                        return;
                                     }
 
                                     do
@@ -380,7 +383,7 @@ namespace FindingServices
                         }
                     }
 
-                    if (txtKeywords.Text.Length < 1)
+                    if (txtKeywords.Text.Length < 2)
                     {
                         if (lang == "Deutsch")
                         {
@@ -397,6 +400,7 @@ namespace FindingServices
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 MessageBox.Show(ex.ToString(), "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -460,12 +464,20 @@ namespace FindingServices
         {
             // Ausgewählte Zelle auslesen
             var selRows = gridView1.GetSelectedRows();
+            if (selRows.Length == 0)
+            {
+                return;
+            }
 
             // Übergabe der angeklickten Zeile
             var isValueUrl = gridView1.GetRowCellValue(selRows[0], "Index").ToString();
 
             // Auslesen des aktuellen Index Wert
-            var index = int.Parse(isValueUrl);
+            int index;
+            if (!int.TryParse(isValueUrl, out index))
+            {
+                return;
+            }
 
             // Öffnen einer http Seite im Browser, Übergabe: Index/ID des Artikels - für Anzeige der eBay Informationen
             Uri itemUri;
@@ -938,6 +950,7 @@ namespace FindingServices
                 }
                 catch (Exception e)
                 {
+                    SplashScreenManager.CloseForm(false);
                     XtraMessageBox.Show(e.ToString(), "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -1120,10 +1133,14 @@ namespace FindingServices
         private static Image GetImageFromURL(string url)
         {
             var webRequest = (HttpWebRequest)WebRequest.Create(url);                 // create a web request
-            var webResponse = (HttpWebResponse)webRequest.GetResponse();             // get response from request
-            Stream stream = webResponse.GetResponseStream();                         // create stream reader
-            Image image = Image.FromStream(stream);                                  // create image from stream
-            return image;
+            using (var webResponse = (HttpWebResponse)webRequest.GetResponse())      // get response from request
+            using (Stream stream = webResponse.GetResponseStream())                  // create stream reader
+            {
+                var memoryStream = new MemoryStream();                               // the image reads from it as long as it lives
+                stream.CopyTo(memoryStream);
+                Image image = Image.FromStream(memoryStream);                        // create image from stream
+                return image;
+            }
         }
 
         public string GetPageAsString()

@@ -127,6 +127,11 @@ namespace DevExpress.XtraSplashScreen
 
         public static void CloseForm()
         {
+            CloseForm(false);
+        }
+
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed)
+        {
             if (Default != null && Default.waitForm != null)
             {
                 Default.waitForm.Close();

@@ -42,6 +42,23 @@ namespace FindingServices.Tests
             }
         }
 
+        [Fact]
+        public void OpenInBrowserWithoutAnItemOpensNothing()
+        {
+            using (SearchForm form = OpenSearchForm())
+            {
+                File.WriteAllText(OpenedUrls, string.Empty);
+                Field<BarButtonItem>(form, "barButtonItem2").PerformClick();
+
+                Field<TextEdit>(form, "txtKeywords").Text = "typewriter";
+                Assert.Empty(AnsweringDialogs(() => Field<RadioGroup>(form, "radioG1").SelectedIndex = 1, DialogResult.OK));
+                Field<BarButtonItem>(form, "barButtonItemBrowserOeffnen").PerformClick();
+
+                Thread.Sleep(1000);
+                Assert.Equal(string.Empty, File.ReadAllText(OpenedUrls));
+            }
+        }
+
         /// <summary>Answers the save dialog with the path, the extension left to the dialog's filter; any other dialog with OK.</summary>
         private static void SaveAs(Form dialog, string path)
         {

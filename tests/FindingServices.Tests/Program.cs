@@ -51,10 +51,6 @@ namespace FindingServices.Tests
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.StandardOutput.ReadLine());
             Environment.SetEnvironmentVariable("OPENED_URLS", OpenedUrls);
 
-            // Each form a test opens loads the banner and keeps that response open (GetImageFromURL):
-            // more forms than one program run opens need more connections to the proxy than the default two.
-            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
-
             // Mono's web requests, called synchronously from a thread that has the Windows Forms
             // synchronization context, now and then wait on a continuation posted to that same thread
             // until the call times out: the tests' thread goes without one.

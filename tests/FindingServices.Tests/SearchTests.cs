@@ -1,9 +1,14 @@
+using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraWaitForm;
 using Xunit;
 using static FindingServices.Tests.ProgramUnderTest;
 
@@ -40,6 +45,67 @@ namespace FindingServices.Tests
                 Assert.Empty(AnsweringDialogs(() => Field<ComboBoxEdit>(form, "comboGlobalId").Text = "EBAY-GB - 3", DialogResult.OK));
 
                 Assert.Equal(new[] { new[] { "Canon AE-1 camera", "95 £" } }, Rows(form, "Zubuchung", "Preis"));
+            }
+        }
+
+        [Fact]
+        public void PricesShownInTheGermanFormatFilterAsNumbers()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (SearchForm form = OpenSearchForm())
+                {
+                    Field<SpinEdit>(form, "txtMin").EditValue = 1000m;
+                    Field<SpinEdit>(form, "txtMax").EditValue = 3000m;
+                    Field<TextEdit>(form, "txtKeywords").Text = "camera";
+                    Assert.Empty(AnsweringDialogs(() => Field<RadioGroup>(form, "radioG1").SelectedIndex = 0, DialogResult.OK));
+
+                    Assert.Equal(new[] { new[] { "Leica M6 camera", "2450 $" } }, Rows(form, "Zubuchung", "Preis"));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>How many dialogs the action opens, each answered with OK.</summary>
+        private static int Dialogs(Action action)
+        {
+            int dialogs = 0;
+            AnsweringDialogs(action, DialogResult.OK, dialog =>
+            {
+                dialogs++;
+                dialog.DialogResult = DialogResult.OK;
+            });
+            return dialogs;
+        }
+
+        [Fact]
+        public void AFailedSearchShowsOneErrorAndClosesTheWaitForm()
+        {
+            using (SearchForm form = OpenSearchForm())
+            {
+                Field<TextEdit>(form, "txtKeywords").Text = "camera";
+                IWebProxy proxy = WebRequest.DefaultWebProxy;
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+                try
+                {
+                    Assert.Equal(1, Dialogs(() => Field<RadioGroup>(form, "radioG1").SelectedIndex = 0));
+                }
+                finally
+                {
+                    WebRequest.DefaultWebProxy = proxy;
+                }
+                Assert.Empty(Application.OpenForms.OfType<WaitForm>());
+
+                // The first of two tables comes without shippingInfo: the error, and no rows from half-filled arrays.
+                Field<TextEdit>(form, "txtKeywords").Text = "table";
+                Assert.Equal(1, Dialogs(() => Call(form, "SucheStarten")));
+                Assert.Empty(Application.OpenForms.OfType<WaitForm>());
+                Assert.Empty(Rows(form, "Zubuchung"));
             }
         }
 
