@@ -60,7 +60,13 @@ namespace FindingServices.Tests
 
         public static string Language()
         {
-            return (string)typeof(SearchForm).Assembly.GetType("FindingServices.Program").GetMethod("Language", AnyMember).Invoke(null, null);
+            return (string)CallProgram("Language");
+        }
+
+        /// <summary>Calls a member of the program's own static Program class.</summary>
+        public static object CallProgram(string name)
+        {
+            return typeof(SearchForm).Assembly.GetType("FindingServices.Program").GetMethod(name, AnyMember).Invoke(null, null);
         }
 
         /// <summary>The search form as Program.Main opens it, shown and loaded.</summary>

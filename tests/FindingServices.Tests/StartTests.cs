@@ -1,6 +1,5 @@
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -45,7 +44,7 @@ namespace FindingServices.Tests
             timer.Start();
             try
             {
-                typeof(SearchForm).Assembly.GetType("FindingServices.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                CallProgram("Main");
             }
             finally
             {
