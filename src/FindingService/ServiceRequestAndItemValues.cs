@@ -22,34 +22,11 @@ namespace FindingServices.FindingService {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetVersionRequest))]
     public abstract class BaseServiceRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-        
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged == null)) {
                 return;
             }
@@ -107,8 +84,6 @@ namespace FindingServices.FindingService {
         private string delimiterField;
         
         private System.Xml.XmlElement[] anyField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -231,31 +206,10 @@ namespace FindingServices.FindingService {
         }
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged == null)) {
                 return;
             }
@@ -274,8 +228,6 @@ namespace FindingServices.FindingService {
         private string nameField;
         
         private string valueField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -302,31 +254,10 @@ namespace FindingServices.FindingService {
         }
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged == null)) {
                 return;
             }
@@ -345,8 +276,6 @@ namespace FindingServices.FindingService {
         private string typeField;
         
         private double quantityField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
@@ -373,31 +302,10 @@ namespace FindingServices.FindingService {
         }
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged == null)) {
                 return;
             }
@@ -424,8 +332,6 @@ namespace FindingServices.FindingService {
         private bool soldOnEbayField;
         
         private bool soldOffEbayField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         public DiscountPriceInfo() {
             this.soldOnEbayField = false;
@@ -507,31 +413,10 @@ namespace FindingServices.FindingService {
         }
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged == null)) {
                 return;
             }
@@ -550,8 +435,6 @@ namespace FindingServices.FindingService {
         private string currencyIdField;
         
         private double valueField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -578,31 +461,10 @@ namespace FindingServices.FindingService {
         }
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged == null)) {
                 return;
             }
@@ -621,8 +483,6 @@ namespace FindingServices.FindingService {
         private string unitField;
         
         private double valueField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -649,31 +509,10 @@ namespace FindingServices.FindingService {
         }
         
         /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, combined, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler current;
-                do {
-                    current = handler;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(current, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, removed, current);
-                } 
-                while ((object.ReferenceEquals(handler, current) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged == null)) {
                 return;
             }
