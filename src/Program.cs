@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using System.IO;
-using System.Linq;
 using System.Xml.Linq;
 using System.Globalization;
 using System.Threading;
@@ -49,7 +48,7 @@ namespace FindingServices
         static string Language()
         {
             //path to xml-resource
-            string xmlPath = @Path.Combine(SearchForm.AssemblyDirectory, "Resources/defaultValuesAndParams.xml");
+            string xmlPath = Path.Combine(SearchForm.AssemblyDirectory, "Resources/defaultValuesAndParams.xml");
 
             XDocument xDoc = XDocument.Load(xmlPath);
             var defLanguage = xDoc.Descendants("defaultLanguage").Descendants().FirstOrDefault();
