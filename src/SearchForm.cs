@@ -499,13 +499,13 @@ namespace FindingServices
 
             if (exportpath != string.Empty)
             {
-                if (e.Item.Name == "barButtonItemExcelExportXsl" || e.Item.Name == "barButtonItemRibbonXsl")
+                if (e.Item.Name == "barButtonItemExcelExportXls" || e.Item.Name == "barButtonItemRibbonXls")
                 {
                     this.gridSuchergebnisse.ExportToXls(exportpath);
                     this.FileExistsMsg(exportpath);
                 }
 
-                if (e.Item.Name == "barButtonItemExcelExportXslx" || e.Item.Name == "barButtonItemRibbonXslx")
+                if (e.Item.Name == "barButtonItemExcelExportXlsx" || e.Item.Name == "barButtonItemRibbonXlsx")
                 {
                     this.gridSuchergebnisse.ExportToXlsx(exportpath);
                     this.FileExistsMsg(exportpath);
@@ -632,12 +632,12 @@ namespace FindingServices
             
             switch (e.Item.Name)
             {
-                case "barButtonItemExcelExportXslx":
-                case "barButtonItemRibbonXslx":
+                case "barButtonItemExcelExportXlsx":
+                case "barButtonItemRibbonXlsx":
                     sfd.FilterIndex = 1;
                     break;
-                case "barButtonItemExcelExportXsl":
-                case "barButtonItemRibbonXsl":
+                case "barButtonItemExcelExportXls":
+                case "barButtonItemRibbonXls":
                     sfd.FilterIndex = 2;
                     break;
                 case "barButtonItemPdfExport":
@@ -1396,14 +1396,14 @@ namespace FindingServices
         private LabelControl lblMaxPreis;
         private PictureEdit pictureBoxItem;
         private PopupMenu popupMenu1;
-        private BarButtonItem barButtonItemExcelExportXslx;
+        private BarButtonItem barButtonItemExcelExportXlsx;
         private BarManager barManager1;
         private BarDockControl barDockControlTop;
         private BarDockControl barDockControlBottom;
         private BarDockControl barDockControlLeft;
         private BarDockControl barDockControlRight;
         private BarButtonItem barButtonItemCsvExport;
-        private BarButtonItem barButtonItemExcelExportXsl;
+        private BarButtonItem barButtonItemExcelExportXls;
         private BarButtonItem barButtonItemPdfExport;
         private BarButtonItem barButtonItemHtmlExport;
         private BarButtonItem barButtonItemTextdocumentExport;
@@ -1432,8 +1432,8 @@ namespace FindingServices
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup5;
         private BarButtonItem barButtonItemRibbonCsvExport;
-        private BarButtonItem barButtonItemRibbonXslx;
-        private BarButtonItem barButtonItemRibbonXsl;
+        private BarButtonItem barButtonItemRibbonXlsx;
+        private BarButtonItem barButtonItemRibbonXls;
 
         protected override void Dispose(bool disposing)
         {
@@ -1463,8 +1463,8 @@ namespace FindingServices
             this.popupMenu1 = new PopupMenu(this.components);
             this.barButtonItemBrowserOeffnen = new BarButtonItem();
             this.barButtonItemCsvExport = new BarButtonItem();
-            this.barButtonItemExcelExportXslx = new BarButtonItem();
-            this.barButtonItemExcelExportXsl = new BarButtonItem();
+            this.barButtonItemExcelExportXlsx = new BarButtonItem();
+            this.barButtonItemExcelExportXls = new BarButtonItem();
             this.barButtonItemPdfExport = new BarButtonItem();
             this.barButtonItemHtmlExport = new BarButtonItem();
             this.barButtonItemTextdocumentExport = new BarButtonItem();
@@ -1474,8 +1474,8 @@ namespace FindingServices
             this.barButtonItem1 = new BarButtonItem();
             this.barButtonItem2 = new BarButtonItem();
             this.barButtonItemRibbonCsvExport = new BarButtonItem();
-            this.barButtonItemRibbonXslx = new BarButtonItem();
-            this.barButtonItemRibbonXsl = new BarButtonItem();
+            this.barButtonItemRibbonXlsx = new BarButtonItem();
+            this.barButtonItemRibbonXls = new BarButtonItem();
             this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroupCommands = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -1636,8 +1636,8 @@ namespace FindingServices
             // 
             this.popupMenu1.ItemLinks.Add(this.barButtonItemBrowserOeffnen);
             this.popupMenu1.ItemLinks.Add(this.barButtonItemCsvExport);
-            this.popupMenu1.ItemLinks.Add(this.barButtonItemExcelExportXslx);
-            this.popupMenu1.ItemLinks.Add(this.barButtonItemExcelExportXsl);
+            this.popupMenu1.ItemLinks.Add(this.barButtonItemExcelExportXlsx);
+            this.popupMenu1.ItemLinks.Add(this.barButtonItemExcelExportXls);
             this.popupMenu1.ItemLinks.Add(this.barButtonItemPdfExport);
             this.popupMenu1.ItemLinks.Add(this.barButtonItemHtmlExport);
             this.popupMenu1.ItemLinks.Add(this.barButtonItemTextdocumentExport);
@@ -1658,19 +1658,19 @@ namespace FindingServices
             this.barButtonItemCsvExport.Name = "barButtonItemCsvExport";
             this.barButtonItemCsvExport.ItemClick += new ItemClickEventHandler(this.barButtonItemCsvExport_ItemClick);
             // 
-            // barButtonItemExcelExportXslx
+            // barButtonItemExcelExportXlsx
             // 
-            this.barButtonItemExcelExportXslx.Caption = "Excel Export (xlsx)";
-            this.barButtonItemExcelExportXslx.Id = 0;
-            this.barButtonItemExcelExportXslx.Name = "barButtonItemExcelExportXslx";
-            this.barButtonItemExcelExportXslx.ItemClick += new ItemClickEventHandler(this.barButtonItemExcelExport_ItemClick);
+            this.barButtonItemExcelExportXlsx.Caption = "Excel Export (xlsx)";
+            this.barButtonItemExcelExportXlsx.Id = 0;
+            this.barButtonItemExcelExportXlsx.Name = "barButtonItemExcelExportXlsx";
+            this.barButtonItemExcelExportXlsx.ItemClick += new ItemClickEventHandler(this.barButtonItemExcelExport_ItemClick);
             // 
-            // barButtonItemExcelExportXsl
+            // barButtonItemExcelExportXls
             // 
-            this.barButtonItemExcelExportXsl.Caption = "Excel Export (xls)";
-            this.barButtonItemExcelExportXsl.Id = 2;
-            this.barButtonItemExcelExportXsl.Name = "barButtonItemExcelExportXsl";
-            this.barButtonItemExcelExportXsl.ItemClick += new ItemClickEventHandler(this.barButtonItemExcelExport_ItemClick);
+            this.barButtonItemExcelExportXls.Caption = "Excel Export (xls)";
+            this.barButtonItemExcelExportXls.Id = 2;
+            this.barButtonItemExcelExportXls.Name = "barButtonItemExcelExportXls";
+            this.barButtonItemExcelExportXls.ItemClick += new ItemClickEventHandler(this.barButtonItemExcelExport_ItemClick);
             // 
             // barButtonItemPdfExport
             // 
@@ -1705,8 +1705,8 @@ namespace FindingServices
             this.barButtonItem1,
             this.barButtonItem2,
             this.barButtonItemRibbonCsvExport,
-            this.barButtonItemRibbonXslx,
-            this.barButtonItemRibbonXsl});
+            this.barButtonItemRibbonXlsx,
+            this.barButtonItemRibbonXls});
             this.ribbonControl.Location = new Point(0, 0);
             this.ribbonControl.MaxItemId = 48;
             this.ribbonControl.Name = "ribbonControl";
@@ -1757,19 +1757,19 @@ namespace FindingServices
             this.barButtonItemRibbonCsvExport.Name = "barButtonItemRibbonCsvExport";
             this.barButtonItemRibbonCsvExport.ItemClick += new ItemClickEventHandler(this.barButtonItemRibbonCsvExport_ItemClick);
             // 
-            // barButtonItemRibbonXslx
+            // barButtonItemRibbonXlsx
             // 
-            this.barButtonItemRibbonXslx.Caption = "Excel (xlsx)";
-            this.barButtonItemRibbonXslx.Id = 44;
-            this.barButtonItemRibbonXslx.Name = "barButtonItemRibbonXslx";
-            this.barButtonItemRibbonXslx.ItemClick += new ItemClickEventHandler(this.barButtonItemRibbonXslx_ItemClick);
+            this.barButtonItemRibbonXlsx.Caption = "Excel (xlsx)";
+            this.barButtonItemRibbonXlsx.Id = 44;
+            this.barButtonItemRibbonXlsx.Name = "barButtonItemRibbonXlsx";
+            this.barButtonItemRibbonXlsx.ItemClick += new ItemClickEventHandler(this.barButtonItemRibbonXslx_ItemClick);
             // 
-            // barButtonItemRibbonXsl
+            // barButtonItemRibbonXls
             // 
-            this.barButtonItemRibbonXsl.Caption = "Excel (xls)";
-            this.barButtonItemRibbonXsl.Id = 45;
-            this.barButtonItemRibbonXsl.Name = "barButtonItemRibbonXsl";
-            this.barButtonItemRibbonXsl.ItemClick += new ItemClickEventHandler(this.barButtonItemRibbonXsl_ItemClick);
+            this.barButtonItemRibbonXls.Caption = "Excel (xls)";
+            this.barButtonItemRibbonXls.Id = 45;
+            this.barButtonItemRibbonXls.Name = "barButtonItemRibbonXls";
+            this.barButtonItemRibbonXls.ItemClick += new ItemClickEventHandler(this.barButtonItemRibbonXsl_ItemClick);
             // 
             // ribbonPage1
             // 
@@ -1816,8 +1816,8 @@ namespace FindingServices
             // 
             this.ribbonPageGroup5.AllowTextClipping = false;
             this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonCsvExport);
-            this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonXslx);
-            this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonXsl);
+            this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonXlsx);
+            this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonXls);
             this.ribbonPageGroup5.Name = "ribbonPageGroup5";
             this.ribbonPageGroup5.ShowCaptionButton = false;
             this.ribbonPageGroup5.Text = "Export";
@@ -1830,9 +1830,9 @@ namespace FindingServices
             this.barManager1.DockControls.Add(this.barDockControlRight);
             this.barManager1.Form = this;
             this.barManager1.Items.AddRange(new BarItem[] {
-            this.barButtonItemExcelExportXslx,
+            this.barButtonItemExcelExportXlsx,
             this.barButtonItemCsvExport,
-            this.barButtonItemExcelExportXsl,
+            this.barButtonItemExcelExportXls,
             this.barButtonItemPdfExport,
             this.barButtonItemHtmlExport,
             this.barButtonItemTextdocumentExport,

@@ -82,10 +82,10 @@ namespace FindingServices.Tests
         [Theory]
         [InlineData("barButtonItemRibbonCsvExport", ".csv")]
         [InlineData("barButtonItemCsvExport", ".csv")]
-        [InlineData("barButtonItemRibbonXslx", ".xlsx")]
-        [InlineData("barButtonItemExcelExportXslx", ".xlsx")]
-        [InlineData("barButtonItemRibbonXsl", ".xls")]
-        [InlineData("barButtonItemExcelExportXsl", ".xls")]
+        [InlineData("barButtonItemRibbonXlsx", ".xlsx")]
+        [InlineData("barButtonItemExcelExportXlsx", ".xlsx")]
+        [InlineData("barButtonItemRibbonXls", ".xls")]
+        [InlineData("barButtonItemExcelExportXls", ".xls")]
         public void ExportWritesTheGridInTheFormatOfTheItem(string item, string extension)
         {
             string path = Path.Combine(Path.GetTempPath(), "eBay Export " + item);
