@@ -76,7 +76,7 @@ namespace FindingServices
 
         #region Private Methods
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void SearchForm_Load(object sender, EventArgs e)
         {
             UserLookAndFeel.Default.SkinName = SkinName;
 
@@ -1420,17 +1420,17 @@ namespace FindingServices
         private SpinEdit txtMin;
         private SpinEdit txtMax;
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
-        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageStart;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroupCommands;
         private GroupControl groupControlSettings;
         private BarButtonItem barButtonItemClose;
         private BarButtonItem barButtonItemSuche;
-        private BarButtonItem barButtonItem1;
-        private BarButtonItem barButtonItem2;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup3;
-        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup5;
+        private BarButtonItem barButtonItemInfo;
+        private BarButtonItem barButtonItemRibbonBrowserOeffnen;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroupBrowser;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroupInfo;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageExport;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroupExport;
         private BarButtonItem barButtonItemRibbonCsvExport;
         private BarButtonItem barButtonItemRibbonXlsx;
         private BarButtonItem barButtonItemRibbonXls;
@@ -1471,17 +1471,17 @@ namespace FindingServices
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.barButtonItemClose = new BarButtonItem();
             this.barButtonItemSuche = new BarButtonItem();
-            this.barButtonItem1 = new BarButtonItem();
-            this.barButtonItem2 = new BarButtonItem();
+            this.barButtonItemInfo = new BarButtonItem();
+            this.barButtonItemRibbonBrowserOeffnen = new BarButtonItem();
             this.barButtonItemRibbonCsvExport = new BarButtonItem();
             this.barButtonItemRibbonXlsx = new BarButtonItem();
             this.barButtonItemRibbonXls = new BarButtonItem();
-            this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageStart = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroupCommands = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this.ribbonPage2 = new DevExpress.XtraBars.Ribbon.RibbonPage();
-            this.ribbonPageGroup5 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.ribbonPageGroupInfo = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.ribbonPageGroupBrowser = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.ribbonPageExport = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroupExport = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.barManager1 = new BarManager(this.components);
             this.barDockControlTop = new BarDockControl();
             this.barDockControlBottom = new BarDockControl();
@@ -1702,8 +1702,8 @@ namespace FindingServices
             this.ribbonControl.ExpandCollapseItem,
             this.barButtonItemClose,
             this.barButtonItemSuche,
-            this.barButtonItem1,
-            this.barButtonItem2,
+            this.barButtonItemInfo,
+            this.barButtonItemRibbonBrowserOeffnen,
             this.barButtonItemRibbonCsvExport,
             this.barButtonItemRibbonXlsx,
             this.barButtonItemRibbonXls});
@@ -1711,8 +1711,8 @@ namespace FindingServices
             this.ribbonControl.MaxItemId = 48;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
-            this.ribbonPage1,
-            this.ribbonPage2});
+            this.ribbonPageStart,
+            this.ribbonPageExport});
             this.ribbonControl.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonControlStyle.Office2013;
             this.ribbonControl.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
             this.ribbonControl.ShowFullScreenButton = DevExpress.Utils.DefaultBoolean.False;
@@ -1735,20 +1735,20 @@ namespace FindingServices
             this.barButtonItemSuche.Name = "barButtonItemSuche";
             this.barButtonItemSuche.ItemClick += new ItemClickEventHandler(this.barButtonItemSuche_ItemClick);
             // 
-            // barButtonItem1
+            // barButtonItemInfo
             // 
-            this.barButtonItem1.Caption = "Info";
-            this.barButtonItem1.Glyph = Resources.information;
-            this.barButtonItem1.Id = 17;
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem1.ItemClick += new ItemClickEventHandler(this.barButtonItemInfo_ItemClick);
+            this.barButtonItemInfo.Caption = "Info";
+            this.barButtonItemInfo.Glyph = Resources.information;
+            this.barButtonItemInfo.Id = 17;
+            this.barButtonItemInfo.Name = "barButtonItemInfo";
+            this.barButtonItemInfo.ItemClick += new ItemClickEventHandler(this.barButtonItemInfo_ItemClick);
             // 
-            // barButtonItem2
+            // barButtonItemRibbonBrowserOeffnen
             // 
-            this.barButtonItem2.Caption = "Im Browser öffnen";
-            this.barButtonItem2.Id = 18;
-            this.barButtonItem2.Name = "barButtonItem2";
-            this.barButtonItem2.ItemClick += new ItemClickEventHandler(this.barButtonItemBrowserOeffnen_ItemClick);
+            this.barButtonItemRibbonBrowserOeffnen.Caption = "Im Browser öffnen";
+            this.barButtonItemRibbonBrowserOeffnen.Id = 18;
+            this.barButtonItemRibbonBrowserOeffnen.Name = "barButtonItemRibbonBrowserOeffnen";
+            this.barButtonItemRibbonBrowserOeffnen.ItemClick += new ItemClickEventHandler(this.barButtonItemBrowserOeffnen_ItemClick);
             // 
             // barButtonItemRibbonCsvExport
             // 
@@ -1771,14 +1771,14 @@ namespace FindingServices
             this.barButtonItemRibbonXls.Name = "barButtonItemRibbonXls";
             this.barButtonItemRibbonXls.ItemClick += new ItemClickEventHandler(this.barButtonItemRibbonXsl_ItemClick);
             // 
-            // ribbonPage1
+            // ribbonPageStart
             // 
-            this.ribbonPage1.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonPageStart.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
             this.ribbonPageGroupCommands,
-            this.ribbonPageGroup3,
-            this.ribbonPageGroup2});
-            this.ribbonPage1.Name = "ribbonPage1";
-            this.ribbonPage1.Text = "Start";
+            this.ribbonPageGroupInfo,
+            this.ribbonPageGroupBrowser});
+            this.ribbonPageStart.Name = "ribbonPageStart";
+            this.ribbonPageStart.Text = "Start";
             // 
             // ribbonPageGroupCommands
             // 
@@ -1789,38 +1789,38 @@ namespace FindingServices
             this.ribbonPageGroupCommands.ShowCaptionButton = false;
             this.ribbonPageGroupCommands.Text = "Befehle";
             // 
-            // ribbonPageGroup3
+            // ribbonPageGroupInfo
             // 
-            this.ribbonPageGroup3.AllowTextClipping = false;
-            this.ribbonPageGroup3.ItemLinks.Add(this.barButtonItem1);
-            this.ribbonPageGroup3.Name = "ribbonPageGroup3";
-            this.ribbonPageGroup3.ShowCaptionButton = false;
-            this.ribbonPageGroup3.Text = "Info";
+            this.ribbonPageGroupInfo.AllowTextClipping = false;
+            this.ribbonPageGroupInfo.ItemLinks.Add(this.barButtonItemInfo);
+            this.ribbonPageGroupInfo.Name = "ribbonPageGroupInfo";
+            this.ribbonPageGroupInfo.ShowCaptionButton = false;
+            this.ribbonPageGroupInfo.Text = "Info";
             // 
-            // ribbonPageGroup2
+            // ribbonPageGroupBrowser
             // 
-            this.ribbonPageGroup2.AllowTextClipping = false;
-            this.ribbonPageGroup2.ItemLinks.Add(this.barButtonItem2);
-            this.ribbonPageGroup2.Name = "ribbonPageGroup2";
-            this.ribbonPageGroup2.ShowCaptionButton = false;
-            this.ribbonPageGroup2.Text = "Browser";
+            this.ribbonPageGroupBrowser.AllowTextClipping = false;
+            this.ribbonPageGroupBrowser.ItemLinks.Add(this.barButtonItemRibbonBrowserOeffnen);
+            this.ribbonPageGroupBrowser.Name = "ribbonPageGroupBrowser";
+            this.ribbonPageGroupBrowser.ShowCaptionButton = false;
+            this.ribbonPageGroupBrowser.Text = "Browser";
             // 
-            // ribbonPage2
+            // ribbonPageExport
             // 
-            this.ribbonPage2.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
-            this.ribbonPageGroup5});
-            this.ribbonPage2.Name = "ribbonPage2";
-            this.ribbonPage2.Text = "Export";
+            this.ribbonPageExport.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonPageGroupExport});
+            this.ribbonPageExport.Name = "ribbonPageExport";
+            this.ribbonPageExport.Text = "Export";
             // 
-            // ribbonPageGroup5
+            // ribbonPageGroupExport
             // 
-            this.ribbonPageGroup5.AllowTextClipping = false;
-            this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonCsvExport);
-            this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonXlsx);
-            this.ribbonPageGroup5.ItemLinks.Add(this.barButtonItemRibbonXls);
-            this.ribbonPageGroup5.Name = "ribbonPageGroup5";
-            this.ribbonPageGroup5.ShowCaptionButton = false;
-            this.ribbonPageGroup5.Text = "Export";
+            this.ribbonPageGroupExport.AllowTextClipping = false;
+            this.ribbonPageGroupExport.ItemLinks.Add(this.barButtonItemRibbonCsvExport);
+            this.ribbonPageGroupExport.ItemLinks.Add(this.barButtonItemRibbonXlsx);
+            this.ribbonPageGroupExport.ItemLinks.Add(this.barButtonItemRibbonXls);
+            this.ribbonPageGroupExport.Name = "ribbonPageGroupExport";
+            this.ribbonPageGroupExport.ShowCaptionButton = false;
+            this.ribbonPageGroupExport.Text = "Export";
             // 
             // barManager1
             // 
@@ -2018,7 +2018,7 @@ namespace FindingServices
             this.Ribbon = this.ribbonControl;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "eBay Suche";
-            this.Load += new EventHandler(this.Form1_Load);
+            this.Load += new EventHandler(this.SearchForm_Load);
             ((ISupportInitialize)(this.txtKeywords.Properties)).EndInit();
             ((ISupportInitialize)(this.gridSuchergebnisse)).EndInit();
             ((ISupportInitialize)(this.gridView1)).EndInit();

@@ -31,7 +31,7 @@ namespace FindingServices.Tests
                 File.WriteAllText(OpenedUrls, string.Empty);
                 Field<GridView>(form, "gridView1").FocusedRowHandle = 1;
 
-                Field<BarButtonItem>(form, "barButtonItem2").PerformClick();
+                Field<BarButtonItem>(form, "barButtonItemRibbonBrowserOeffnen").PerformClick();
 
                 var stopwatch = Stopwatch.StartNew();
                 while (File.ReadAllText(OpenedUrls).Trim() == string.Empty && stopwatch.Elapsed < TimeSpan.FromSeconds(10))
@@ -48,7 +48,7 @@ namespace FindingServices.Tests
             using (SearchForm form = OpenSearchForm())
             {
                 File.WriteAllText(OpenedUrls, string.Empty);
-                Field<BarButtonItem>(form, "barButtonItem2").PerformClick();
+                Field<BarButtonItem>(form, "barButtonItemRibbonBrowserOeffnen").PerformClick();
 
                 Field<TextEdit>(form, "txtKeywords").Text = "typewriter";
                 Assert.Empty(AnsweringDialogs(() => Field<RadioGroup>(form, "radioG1").SelectedIndex = 1, DialogResult.OK));
