@@ -470,11 +470,11 @@ namespace FindingServices
             }
 
             // Übergabe der angeklickten Zeile
-            var isValueUrl = gridView1.GetRowCellValue(selRows[0], "Index").ToString();
+            var indexValue = gridView1.GetRowCellValue(selRows[0], "Index").ToString();
 
             // Auslesen des aktuellen Index Wert
             int index;
-            if (!int.TryParse(isValueUrl, out index))
+            if (!int.TryParse(indexValue, out index))
             {
                 return;
             }
@@ -583,7 +583,7 @@ namespace FindingServices
                         SprachAuswahlXml(this.comboBoxEditSprachauswahl.Text);
 
                         if (
-                            XtraMessageBox.Show((IWin32Window) this, "Bitte starten Sie das Programm neu!", "Achtung!",
+                            XtraMessageBox.Show(this, "Bitte starten Sie das Programm neu!", "Achtung!",
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                         {
                             Application.Restart();
@@ -594,7 +594,7 @@ namespace FindingServices
                         SprachAuswahlXml(this.comboBoxEditSprachauswahl.Text);
 
                         if (
-                            XtraMessageBox.Show((IWin32Window) this, "Please restart application!", "Attention!",
+                            XtraMessageBox.Show(this, "Please restart application!", "Attention!",
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                         {
                             Application.Restart();
@@ -964,10 +964,10 @@ namespace FindingServices
         {
             var saveValues = new XDocument();
 
-            var doc = new XElement("defaultLanguage");
-            var doc1 = new XElement("Language") {Value = value};
-            doc.Add(doc1);
-            saveValues.Add(doc);
+            var defaultLanguage = new XElement("defaultLanguage");
+            var language = new XElement("Language") {Value = value};
+            defaultLanguage.Add(language);
+            saveValues.Add(defaultLanguage);
 
 
             // Pfad der liegen soll
@@ -1027,25 +1027,25 @@ namespace FindingServices
                     if (curVersion < inlineVersion)
                     {
 
-                        string messageboxContnet;
+                        string messageBoxContent;
 
                         if (this.lang == "Deutsch")
                         {
-                            messageboxContnet =
+                            messageBoxContent =
                                 "Es ist eine neue Version verfügbar. " +
                                 "Möchten Sie diese jetzt herunterladen?";
                         }
                         else if (this.lang == "English")
                         {
-                            messageboxContnet = "A new version is available. Do you want to download it now ?";
+                            messageBoxContent = "A new version is available. Do you want to download it now ?";
                         }
                         else
                         {
-                            messageboxContnet = "A new version is available. Do you want to download it now ?";
+                            messageBoxContent = "A new version is available. Do you want to download it now ?";
                         }
 
                         if (MessageBox.Show(
-                            messageboxContnet,
+                            messageBoxContent,
                             "Information",
                             MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question) == DialogResult.Yes)
@@ -1065,25 +1065,25 @@ namespace FindingServices
                     if (curVersion < inlineVersion)
                     {
 
-                        string messageboxContnet;
+                        string messageBoxContent;
 
                         if (this.lang == "Deutsch")
                         {
-                            messageboxContnet =
+                            messageBoxContent =
                                 "Es ist eine neue Version verfügbar. " +
                                 "Möchten Sie diese jetzt herunterladen?";
                         }
                         else if (this.lang == "English")
                         {
-                            messageboxContnet = "A new version is available. Do you want to download it now ?";
+                            messageBoxContent = "A new version is available. Do you want to download it now ?";
                         }
                         else
                         {
-                            messageboxContnet = "A new version is available. Do you want to download it now ?";
+                            messageBoxContent = "A new version is available. Do you want to download it now ?";
                         }
 
                         if (MessageBox.Show( 
-                            messageboxContnet,
+                            messageBoxContent,
                             "Information",
                             MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question) == DialogResult.Yes)
@@ -1251,11 +1251,11 @@ namespace FindingServices
                 switch (this.lang)
                 {
                     case "Deutsch":
-                        var array = gridView.GetRowCellValue(rowHandle, gridView.Columns["Zeit"]);
+                        var zeit = gridView.GetRowCellValue(rowHandle, gridView.Columns["Zeit"]);
 
-                        int tage = Convert.ToInt32(array.ToString().Split(' ')[0].Remove(2));
-                        int stunden = Convert.ToInt32(array.ToString().Split(' ')[1].Remove(2));
-                        int minuten = Convert.ToInt32(array.ToString().Split(' ')[2].Remove(2));
+                        int tage = Convert.ToInt32(zeit.ToString().Split(' ')[0].Remove(2));
+                        int stunden = Convert.ToInt32(zeit.ToString().Split(' ')[1].Remove(2));
+                        int minuten = Convert.ToInt32(zeit.ToString().Split(' ')[2].Remove(2));
 
                         if (tage == 0 && stunden == 0 && minuten <= 30)
                         {
@@ -1264,11 +1264,11 @@ namespace FindingServices
                         break;
 
                     case "English":
-                        var array2 = gridView.GetRowCellValue(rowHandle, gridView.Columns["Time"]);
+                        var time = gridView.GetRowCellValue(rowHandle, gridView.Columns["Time"]);
 
-                        int tage2 = Convert.ToInt32(array2.ToString().Split(' ')[0].Remove(2));
-                        int stunden2 = Convert.ToInt32(array2.ToString().Split(' ')[1].Remove(2));
-                        int minuten2 = Convert.ToInt32(array2.ToString().Split(' ')[2].Remove(2));
+                        int tage2 = Convert.ToInt32(time.ToString().Split(' ')[0].Remove(2));
+                        int stunden2 = Convert.ToInt32(time.ToString().Split(' ')[1].Remove(2));
+                        int minuten2 = Convert.ToInt32(time.ToString().Split(' ')[2].Remove(2));
 
                         if (tage2 == 0 && stunden2 == 0 && minuten2 <= 30)
                         {
@@ -1290,10 +1290,10 @@ namespace FindingServices
                 var selRows = this.gridView1.GetSelectedRows();
 
                 // Übergabe der angeklickten Zeile
-                var isValueUrl = this.gridView1.GetRowCellValue(selRows[0], "Index").ToString();
+                var indexValue = this.gridView1.GetRowCellValue(selRows[0], "Index").ToString();
 
                 // Auslesen des aktuellen Index Wert
-                int index = int.Parse(isValueUrl);
+                int index = int.Parse(indexValue);
 
                 // Übergabe des Bildlink an pictureBoxItem
                 this.pictureBoxItem.LoadAsync(picIndex[index]);
