@@ -270,7 +270,7 @@ namespace FindingServices
                                             SearchItem item = response.searchResult.item[i];
 
                                             this.title[i] = item.title;
-                                            this.aktuellerPreis[i] = Convert.ToDouble(item.sellingStatus.currentPrice.Value);
+                                            this.aktuellerPreis[i] = item.sellingStatus.currentPrice.Value;
                                             this.waehrung[i] = item.sellingStatus.currentPrice.currencyId;
                                             this.picIndex[i] = item.galleryURL;
                                             this.typ[i] = item.listingInfo.listingType;
@@ -1004,7 +1004,7 @@ namespace FindingServices
                 if (ReceivedData[4] == "Info")
                 {
                     // Bild ausschneiden
-                    string url = string.Format("{0}", ReceivedData[5]);
+                    string url = ReceivedData[5];
 
                     // Adjust the Heigth of the gridcontrol
                     this.gridSuchergebnisse.Height -= 66;
